@@ -65,7 +65,7 @@ namespace SoltaNex
                 var response =
                     await
                         client.GetAsync(
-                            "https://download.vendor-calc.example/MdCtyNaWindows/nejnovejsi.php?action=getVersion&app=mdcalculator");
+                            Settings.Default.updateServerUrl + "nejnovejsi.php?action=getVersion&app=mdcalculator");
                 var result = await response.Content.ReadAsStringAsync();
                 // Only a reply with a "version" key counts; anything else ends the check quietly
                 // and the update button stays hidden.
@@ -92,14 +92,14 @@ namespace SoltaNex
                 toolStripDropDownButtonAktualizace.Visible = true;
                 // The download item opens whatever its Tag holds, so the Tag must be set before
                 // the button becomes usable.
-                downloadToolStripMenuItem.Tag = "https://download.vendor-calc.example/MdCtyNaWindows/setup.exe";
+                downloadToolStripMenuItem.Tag = Settings.Default.updateServerUrl + "setup.exe";
                 // The changelog is fetched only when an update exists; the What's New item shows
                 // this Tag as plain text.
                 whatIsNewToolStripMenuItem.Tag =
                     (string) JsonValue.Parse(await
                         (await
                             client.GetAsync(
-                                "https://download.vendor-calc.example/MdCtyNaWindows/nejnovejsi.php?action=getwhatsnew&app=mdcalculator"))
+                                Settings.Default.updateServerUrl + "nejnovejsi.php?action=getwhatsnew&app=mdcalculator"))
                             .Content.ReadAsStringAsync())["changelog"];
             }
         }
@@ -198,7 +198,7 @@ namespace SoltaNex
                 // The post is not awaited and its result is ignored; the score returns without
                 // waiting for the server.
                 client.PostAsync(
-                    "https://www.vendor-calc.example/mediculators/api/nafld-fibrosis-score.php", requestContent);
+                    Settings.Default.statisticsApiUrl + "nafld-fibrosis-score.php", requestContent);
             }
             return score;
         }
@@ -230,7 +230,7 @@ namespace SoltaNex
                 };
                 var requestContent = new FormUrlEncodedContent(content);
                 client.PostAsync(
-                    "https://www.vendor-calc.example/mediculators/api/bmi.php", requestContent);
+                    Settings.Default.statisticsApiUrl + "bmi.php", requestContent);
             }
             return score;
         }
@@ -296,7 +296,7 @@ namespace SoltaNex
                 };
                 var requestContent = new FormUrlEncodedContent(content);
                 client.PostAsync(
-                    "https://www.vendor-calc.example/mediculators/api/fatty-liver-index.php", requestContent);
+                    Settings.Default.statisticsApiUrl + "fatty-liver-index.php", requestContent);
             }
             return score;
         }
@@ -342,7 +342,7 @@ namespace SoltaNex
                 };
                 var requestContent = new FormUrlEncodedContent(content);
                 client.PostAsync(
-                    "https://www.vendor-calc.example/mediculators/api/fib-4.php", requestContent);
+                    Settings.Default.statisticsApiUrl + "fib-4.php", requestContent);
             }
             return score;
         }
@@ -380,7 +380,7 @@ namespace SoltaNex
                 };
                 var requestContent = new FormUrlEncodedContent(content);
                 client.PostAsync(
-                    "https://www.vendor-calc.example/mediculators/api/apri.php", requestContent);
+                    Settings.Default.statisticsApiUrl + "apri.php", requestContent);
             }
             return score;
         }
