@@ -7,64 +7,50 @@ namespace SoltaNex.Tests
 {
     public class UnitsTests
     {
-        /// <summary>
-        ///     Runs the NAFLD and FLI calculators under a culture for one patient, with the enzymes
-        ///     and triglycerides in the units of that culture.
-        /// </summary>
-        private static decimal[] Scores(string culture, decimal ast, decimal alt, decimal ggt, decimal triglycerides,
-            out string astLabel, out string triglyceridesLabel)
+        private static decimal Score(Label label)
         {
-            var before = Thread.CurrentThread.CurrentCulture;
-            var beforeUi = Thread.CurrentThread.CurrentUICulture;
-            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo(culture);
-            try
-            {
-                using (var driver = new FormDriver())
-                {
-                    astLabel = driver.Get<Label>("label5").Text;
-                    triglyceridesLabel = driver.Get<Label>("label25").Text;
-                    driver.Open("groupBoxCalculatorNafldScore");
-                    driver.Set("calculatorNafldScoreAgeNumericUpDown", 50);
-                    driver.Set("calculatorNafldScoreWeightNumericUpDown", 80);
-                    driver.Set("calculatorNafldScoreHeightNumericUpDown", 175);
-                    driver.Set("calculatorNafldScoreAstNumericUpDown", ast);
-                    driver.Set("calculatorNafldScoreAltNumericUpDown", alt);
-                    driver.Set("calculatorNafldScorePlateletsNumericUpDown", 200);
-                    driver.Set("calculatorNafldScoreAlbuminNumericUpDown", 40);
-                    var nafld = driver.Calculate("NafldScore").Text;
-                    driver.Open("groupBoxCalculatorFLI");
-                    driver.Set("calculatorFLIWeightNumericUpDown", 90);
-                    driver.Set("calculatorFLIHeightNumericUpDown", 175);
-                    driver.Set("calculatorFLIWaistNumericUpDown", 100);
-                    driver.Set("calculatorFLIGGTPNumericUpDown", ggt);
-                    driver.Set("calculatorFLITriglyceridesNumericUpDown", triglycerides);
-                    var fli = driver.Calculate("FLI").Text;
-                    return new[]
-                    {
-                        decimal.Parse(nafld.Substring(nafld.IndexOf(':') + 1)),
-                        decimal.Parse(fli.Substring(fli.IndexOf(':') + 1))
-                    };
-                }
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = before;
-                Thread.CurrentThread.CurrentUICulture = beforeUi;
-            }
+            return decimal.Parse(label.Text.Substring(label.Text.IndexOf(':') + 1));
         }
 
         [Fact]
         public void CzechUnitsGiveTheScoresOfUsUnits()
         {
-            string usAst, usTriglycerides, czAst, czTriglycerides;
-            var us = Scores("en-US", 30, 40, 50, 150, out usAst, out usTriglycerides);
-            // 30 and 40 U/l, 50 U/l GGT and 150 mg/dl triglycerides in μkat/l and mmol/l.
-            var cz = Scores("cs-CZ", 0.501m, 0.668m, 0.835m, 1.69m, out czAst, out czTriglycerides);
-            Assert.Equal("AST (U/l):", usAst);
-            Assert.Equal("AST (μkat/l):", czAst);
-            Assert.Equal("Triglycerides (mmol/l):", czTriglycerides);
-            Assert.InRange(cz[0], us[0] - 0.002m, us[0] + 0.002m);
-            Assert.InRange(cz[1], us[1] - 0.1m, us[1] + 0.1m);
+            var culture = Thread.CurrentThread.CurrentCulture;
+            var uiCulture = Thread.CurrentThread.CurrentUICulture;
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("cs-CZ");
+            try
+            {
+                using (var driver = new FormDriver())
+                {
+                    Assert.Equal("AST (μkat/l):", driver.Get<Label>("label5").Text);
+                    Assert.Equal("Triglycerides (mmol/l):", driver.Get<Label>("label25").Text);
+
+                    // The patients of FormMainTests.NafldScore and FattyLiverIndex: AST 30 and ALT
+                    // 40 U/l, GGT 50 U/l and triglycerides 150 mg/dl in μkat/l and mmol/l.
+                    driver.Open("groupBoxCalculatorNafldScore");
+                    driver.Set("calculatorNafldScoreAgeNumericUpDown", 50);
+                    driver.Set("calculatorNafldScoreWeightNumericUpDown", 80);
+                    driver.Set("calculatorNafldScoreHeightNumericUpDown", 175);
+                    driver.Set("calculatorNafldScoreAstNumericUpDown", 0.501m);
+                    driver.Set("calculatorNafldScoreAltNumericUpDown", 0.668m);
+                    driver.Set("calculatorNafldScorePlateletsNumericUpDown", 200);
+                    driver.Set("calculatorNafldScoreAlbuminNumericUpDown", 40);
+                    Assert.InRange(Score(driver.Calculate("NafldScore")), -1.869m, -1.865m);
+
+                    driver.Open("groupBoxCalculatorFLI");
+                    driver.Set("calculatorFLIWeightNumericUpDown", 90);
+                    driver.Set("calculatorFLIHeightNumericUpDown", 175);
+                    driver.Set("calculatorFLIWaistNumericUpDown", 100);
+                    driver.Set("calculatorFLIGGTPNumericUpDown", 0.835m);
+                    driver.Set("calculatorFLITriglyceridesNumericUpDown", 1.69m);
+                    Assert.InRange(Score(driver.Calculate("FLI")), 77.174m, 77.374m);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+                Thread.CurrentThread.CurrentUICulture = uiCulture;
+            }
         }
     }
 }
