@@ -32,6 +32,7 @@ namespace SoltaNex.Tests
         [Fact]
         public void AgreementIsSavedOnCloseAndRestoredOnNextStart()
         {
+            Settings.Default.Reset();
             using (var driver = new FormDriver())
             {
                 driver.Tick(true, true, true);
