@@ -94,13 +94,20 @@ namespace SoltaNex
                 // the button becomes usable.
                 downloadToolStripMenuItem.Tag = Settings.Default.updateServerUrl + "setup.exe";
                 // The changelog is fetched only when an update exists; the What's New item shows
-                // this Tag as plain text.
-                whatIsNewToolStripMenuItem.Tag =
-                    (string) JsonValue.Parse(await
-                        (await
-                            client.GetAsync(
-                                Settings.Default.updateServerUrl + "nejnovejsi.php?action=getwhatsnew&app=mdcalculator"))
-                            .Content.ReadAsStringAsync())["changelog"];
+                // this Tag as plain text. If it cannot be had, the update is offered without one.
+                try
+                {
+                    whatIsNewToolStripMenuItem.Tag =
+                        (string) JsonValue.Parse(await
+                            (await
+                                client.GetAsync(
+                                    Settings.Default.updateServerUrl + "nejnovejsi.php?action=getwhatsnew&app=mdcalculator"))
+                                .Content.ReadAsStringAsync())["changelog"];
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine("ERROR" + e);
+                }
             }
         }
 

@@ -1,3 +1,8 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
 using System.Windows.Forms;
 using SoltaNex.Properties;
 using Xunit;
@@ -19,6 +24,55 @@ namespace SoltaNex.Tests
                 Assert.Equal(Settings.Default.updateServerUrl + "setup.exe",
                     driver.Get<ToolStripMenuItem>("downloadToolStripMenuItem").Tag);
             }
+        }
+
+        [Fact]
+        public void UpdateIsStillOfferedWhenItsChangelogRequestFails()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            var url = "http://127.0.0.1:" + ((IPEndPoint) probe.LocalEndpoint).Port + "/";
+            probe.Stop();
+            var listener = new HttpListener();
+            listener.Prefixes.Add(url);
+            listener.Start();
+            Settings.Default["updateServerUrl"] = url;
+            var console = Console.Out;
+            var output = new StringWriter();
+            Console.SetOut(output);
+            try
+            {
+                using (var driver = new FormDriver())
+                {
+                    // The version request is answered; the changelog request gets a server error page.
+                    Reply(listener, 200, "{\"version\": \"99.0.0.0\"}");
+                    Reply(listener, 500, "<html>Internal Server Error</html>");
+                    // Mono drops what escapes an async void method, so only the check's own report
+                    // shows that the failure was handled there.
+                    Assert.True(FormDriver.PumpUntil(() => output.ToString().Contains("ERROR"), 10000),
+                        "the failed changelog request was not handled by the update check");
+                    Assert.True(driver.Get<ToolStripDropDownButton>("toolStripDropDownButtonAktualizace").Visible);
+                    Assert.Null(driver.Get<ToolStripMenuItem>("whatIsNewToolStripMenuItem").Tag);
+                }
+            }
+            finally
+            {
+                Console.SetOut(console);
+                listener.Close();
+                Settings.Default.Reload();
+            }
+        }
+
+        /// <summary>Runs the form's message loop until the next request comes, and answers it.</summary>
+        private static void Reply(HttpListener listener, int status, string body)
+        {
+            var request = listener.BeginGetContext(null, null);
+            Assert.True(FormDriver.PumpUntil(() => request.IsCompleted, 20000), "no request came");
+            var context = listener.EndGetContext(request);
+            var bytes = Encoding.UTF8.GetBytes(body);
+            context.Response.StatusCode = status;
+            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+            context.Response.Close();
         }
 
         [Fact]
