@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Windows.Forms;
 using SoltaNex.Properties;
@@ -29,10 +28,7 @@ namespace SoltaNex.Tests
         [Fact]
         public void UpdateIsStillOfferedWhenItsChangelogRequestFails()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            var url = "http://127.0.0.1:" + ((IPEndPoint) probe.LocalEndpoint).Port + "/";
-            probe.Stop();
+            var url = "http://127.0.0.1:" + VendorStandIn.FreePort() + "/";
             var listener = new HttpListener();
             listener.Prefixes.Add(url);
             listener.Start();

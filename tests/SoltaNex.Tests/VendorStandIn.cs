@@ -20,10 +20,7 @@ namespace SoltaNex.Tests
 
         public VendorStandIn(string newestVersion, string changelog)
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            var port = ((IPEndPoint) probe.LocalEndpoint).Port;
-            probe.Stop();
+            var port = FreePort();
             var server = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "VendorServer.exe");
             process = Process.Start(new ProcessStartInfo("mono",
                 string.Format("\"{0}\" {1} {2} \"{3}\"", server, port, newestVersion, changelog))
@@ -40,6 +37,16 @@ namespace SoltaNex.Tests
             Assert.True(lines.TryTake(out first, 20000) && first.StartsWith("Listening"), "the stand-in did not start");
             Settings.Default["updateServerUrl"] = "http://127.0.0.1:" + port + "/MdCtyNaWindows/";
             Settings.Default["statisticsApiUrl"] = "http://127.0.0.1:" + port + "/mediculators/api/";
+        }
+
+        /// <summary>A local port that no one listens on.</summary>
+        public static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            var port = ((IPEndPoint) probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
         }
 
         /// <summary>The next recorded post, or null when none comes within the time.</summary>
