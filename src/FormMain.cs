@@ -576,15 +576,15 @@ namespace SoltaNex
 
         private void downloadToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ToolStripMenuItem JiraCasItem = sender as ToolStripMenuItem;
+            ToolStripMenuItem menuItem = sender as ToolStripMenuItem;
             // An empty Tag means no update address has been received, so nothing is opened.
-            if ((string) JiraCasItem.Tag != "") System.Diagnostics.Process.Start((string) JiraCasItem.Tag);
+            if ((string) menuItem.Tag != "") System.Diagnostics.Process.Start((string) menuItem.Tag);
         }
 
         private void whatIsNewToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ToolStripMenuItem JiraCasItem = sender as ToolStripMenuItem;
-            MessageBox.Show((string) JiraCasItem.Tag);
+            ToolStripMenuItem menuItem = sender as ToolStripMenuItem;
+            MessageBox.Show((string) menuItem.Tag);
         }
 
         /// <summary>
