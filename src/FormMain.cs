@@ -57,7 +57,7 @@ namespace SoltaNex
         /// <summary>
         ///     Asynchronně ověří, zda není vydána nová verze aplikace
         /// </summary>
-        private async void chceckNewVersion()
+        private async void checkNewVersion()
         {
             string updateVersionString;
             try
@@ -561,7 +561,7 @@ namespace SoltaNex
 
             // The update check is not awaited, so the form finishes loading while the request
             // runs.
-            chceckNewVersion();
+            checkNewVersion();
         }
 
         private void buttonOnline_Click(object sender, EventArgs e)
