@@ -201,11 +201,10 @@ namespace SoltaNex
                 // The diabetes key is sent only when the box is ticked; its absence means no
                 // diabetes.
                 if (inputDiabetesBool) content.Add("inputDiabetes", "yes");
-                var requestContent = new FormUrlEncodedContent(content);
                 // The post is not awaited and its result is ignored; the score returns without
                 // waiting for the server.
                 client.PostAsync(
-                    Settings.Default.statisticsApiUrl + "nafld-fibrosis-score.php", requestContent);
+                    Settings.Default.statisticsApiUrl + "nafld-fibrosis-score.php", new FormUrlEncodedContent(content));
             }
             return score;
         }
@@ -235,9 +234,8 @@ namespace SoltaNex
                     {"inputWeight", inputWeight.ToString("0.#", CultureInfo.GetCultureInfo("en-US"))},
                     {"inputHeight", inputHeight.ToString("0", CultureInfo.GetCultureInfo("en-US"))}
                 };
-                var requestContent = new FormUrlEncodedContent(content);
                 client.PostAsync(
-                    Settings.Default.statisticsApiUrl + "bmi.php", requestContent);
+                    Settings.Default.statisticsApiUrl + "bmi.php", new FormUrlEncodedContent(content));
             }
             return score;
         }
@@ -301,9 +299,8 @@ namespace SoltaNex
                         ((float) inputTriglycerides*koefTriglyceridesLi).ToString("0", CultureInfo.GetCultureInfo("en-US"))
                     }
                 };
-                var requestContent = new FormUrlEncodedContent(content);
                 client.PostAsync(
-                    Settings.Default.statisticsApiUrl + "fatty-liver-index.php", requestContent);
+                    Settings.Default.statisticsApiUrl + "fatty-liver-index.php", new FormUrlEncodedContent(content));
             }
             return score;
         }
@@ -347,9 +344,8 @@ namespace SoltaNex
                     {"inputAlt", ((float) inputAlt/koef).ToString("0.##", CultureInfo.GetCultureInfo("en-US"))},
                     {"inputPlatelets", inputPlatelets.ToString("0.##", CultureInfo.GetCultureInfo("en-US"))}
                 };
-                var requestContent = new FormUrlEncodedContent(content);
                 client.PostAsync(
-                    Settings.Default.statisticsApiUrl + "fib-4.php", requestContent);
+                    Settings.Default.statisticsApiUrl + "fib-4.php", new FormUrlEncodedContent(content));
             }
             return score;
         }
@@ -385,9 +381,8 @@ namespace SoltaNex
                     {"inputAst", ((float) inputAst/koef).ToString("0.##", CultureInfo.GetCultureInfo("en-US"))},
                     {"inputPlatelets", inputPlatelets.ToString("0.##", CultureInfo.GetCultureInfo("en-US"))}
                 };
-                var requestContent = new FormUrlEncodedContent(content);
                 client.PostAsync(
-                    Settings.Default.statisticsApiUrl + "apri.php", requestContent);
+                    Settings.Default.statisticsApiUrl + "apri.php", new FormUrlEncodedContent(content));
             }
             return score;
         }
